@@ -8,6 +8,7 @@ namespace ConsoleApp1
     {
         static void Main(string[] args)
         {
+            Pelda1();
             Pelda2();
 
             // Keeps the console window open until Enter is pressed, so the printed output stays

@@ -8,7 +8,7 @@ namespace ConsoleApp1.Tests
     public class ProgramTests
     {
         [Fact]
-        public void MainPrintsTheXListsInBothSyntaxesThenWaitsForEnter()
+        public void MainPrintsBothExamplesInBothSyntaxesThenWaitsForEnter()
         {
             var output = new StringWriter();
             Console.SetIn(new StringReader(Environment.NewLine));
@@ -16,7 +16,8 @@ namespace ConsoleApp1.Tests
 
             Assembly.Load("ConsoleApp1").EntryPoint.Invoke(null, new object[] { new string[0] });
 
-            string[] expected = { "1", "2", "5", "6", "10", "1", "2", "5", "6", "10" };
+            string[] expected = { "2", "4", "6", "8", "10", "2", "4", "6", "8", "10",
+                "1", "2", "5", "6", "10", "1", "2", "5", "6", "10" };
             Assert.Equal(string.Join(Environment.NewLine, expected) + Environment.NewLine, output.ToString());
         }
     }
