@@ -19,6 +19,7 @@ namespace ConsoleApp1.Tests
             string[] expected = { "2", "4", "6", "8", "10", "2", "4", "6", "8", "10",
                 "1", "2", "5", "6", "10", "1", "2", "5", "6", "10" };
             Assert.Equal(string.Join(Environment.NewLine, expected) + Environment.NewLine, output.ToString());
+            Assert.Equal(-1, Console.In.Peek());
         }
     }
 }
